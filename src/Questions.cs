@@ -53,14 +53,12 @@ public class Questions : MonoBehaviour
             // index runs from 0 to 45. An empty array would make this Range(0, 0), which returns
             // 0, and the index would then throw. Earlier draws are not tracked, so the same prompt
             // can appear twice in a row.
-            var i = QuestionLv1English[Random.Range(0, QuestionLv1English.Length)];
-            question.text = i;
+            question.text = QuestionLv1English[Random.Range(0, QuestionLv1English.Length)];
         }
 
         if (GL.ReturnLenguage() == "Spanish")
         {
-            var i = QuestionLv1Spanish[Random.Range(0, QuestionLv1Spanish.Length)];
-            question.text = i;
+            question.text = QuestionLv1Spanish[Random.Range(0, QuestionLv1Spanish.Length)];
         }
     }
     
@@ -91,14 +89,12 @@ public class Questions : MonoBehaviour
         FindObjectOfType<AudioManager>().Play("Next");
         if (GL.ReturnLenguage() == "English")
         {
-            var i = QuestionLv2English[Random.Range(0, QuestionLv2English.Length)];
-            question.text = i;
+            question.text = QuestionLv2English[Random.Range(0, QuestionLv2English.Length)];
         }
 
         if (GL.ReturnLenguage() == "Spanish")
         {
-            var i = QuestionLv2Spanish[Random.Range(0, QuestionLv2Spanish.Length)];
-            question.text = i;
+            question.text = QuestionLv2Spanish[Random.Range(0, QuestionLv2Spanish.Length)];
         }
     }
 
@@ -123,14 +119,12 @@ public class Questions : MonoBehaviour
         if (GL.ReturnLenguage() == "English")
         {
             // With 38 entries, the index runs from 0 to 37.
-            var i = QuestionLv3English[Random.Range(0, QuestionLv3English.Length)];
-            question.text = i;
+            question.text = QuestionLv3English[Random.Range(0, QuestionLv3English.Length)];
         }
 
         if (GL.ReturnLenguage() == "Spanish")
         {
-            var i = QuestionLv3Spanish[Random.Range(0, QuestionLv3Spanish.Length)];
-            question.text = i;
+            question.text = QuestionLv3Spanish[Random.Range(0, QuestionLv3Spanish.Length)];
         }
     }
 
@@ -160,14 +154,12 @@ public class Questions : MonoBehaviour
         FindObjectOfType<AudioManager>().Play("Next");
         if (GL.ReturnLenguage() == "English")
         {
-            var i = WildCardEnglish[Random.Range(0, WildCardEnglish.Length)];
-            question.text = i;
+            question.text = WildCardEnglish[Random.Range(0, WildCardEnglish.Length)];
         }
 
         if (GL.ReturnLenguage() == "Spanish")
         {
-            var i = WildCardSpanish[Random.Range(0, WildCardSpanish.Length)];
-            question.text = i;
+            question.text = WildCardSpanish[Random.Range(0, WildCardSpanish.Length)];
         }
     }
 }
